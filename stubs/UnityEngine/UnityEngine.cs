@@ -115,7 +115,7 @@ namespace UnityEngine {
 
 		// plays the clip of that name
 		public void Play(string animation) {
-			if (clip != null && clip.name == animation)
+			if (clip.name == animation)
 				isPlaying = true;
 		}
 	}
